@@ -1,0 +1,10 @@
+#if NET2
+#endif
+
+namespace ChartDirector
+{
+    public class AutoLink
+    {
+	public static int zero = 0;
+    }
+}

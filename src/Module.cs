@@ -1,0 +1,81 @@
+using System.Runtime.CompilerServices;
+using System.Security;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Entry points bound straight to native code. PreserveSig means native return values come back
+/// unchanged, with no HRESULT mapped to an exception, so callers must check results themselves.
+/// </summary>
+internal class Module{
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static unsafe void* @new(uint p0);
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static unsafe void delete(void* p0);
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static unsafe uint strlen(sbyte* p0);
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static int getVersion();
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static unsafe sbyte* getDescription();
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static unsafe sbyte* getCopyright();
+	/// <summary>
+	/// The U1 marshalling reads a one-byte native bool; the default four-byte Win32 BOOL would read
+	/// stray bytes.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[return:MarshalAs(UnmanagedType.U1)]
+	public extern static unsafe bool bn(sbyte* p0, sbyte* p1);
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[return:MarshalAs(UnmanagedType.U1)]
+	public extern static unsafe bool setLicenseCode(sbyte* p0, sbyte* p1);
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static double chartTime(int p0, int p1, int p2, int p3, int p4, int p5);
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static double chartTime2(int p0);
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[return:MarshalAs(UnmanagedType.U1)]
+	public extern static unsafe bool testFont(sbyte* p0, int p1, double p2, double p3, double p4, sbyte* p5);
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static unsafe void bo(sbyte* p0);
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static unsafe void bp(sbyte* p0);
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[return:MarshalAs(UnmanagedType.U1)]
+	public extern static unsafe bool bq(sbyte* p0, sbyte* p1);
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static unsafe ChartDirector.Impl.DrawArea* br();
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static unsafe ChartDirector.Impl.MultiChart* bs(int p0, int p1, int p2, int p3, int p4);
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static unsafe ChartDirector.Impl.PieChart* bt(int p0, int p1, int p2, int p3, int p4);
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static unsafe ChartDirector.Impl.XYChart* bu(int p0, int p1, int p2, int p3, int p4);
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static unsafe ChartDirector.Impl.PolarChart* bv(int p0, int p1, int p2, int p3, int p4);
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static unsafe ChartDirector.Impl.RanTable* bw(int p0, int p1, int p2);
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static unsafe ChartDirector.Impl.ArrayMath* bx(double* p0, int p1);
+	/// <summary>
+	/// Returns a native int count; its meaning depends on the native side and is passed back
+	/// unchanged.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static unsafe int bz(void* p0, uint p1, void* p2);
+	/// <summary>
+	/// Reads the first int of the toCharPtr block as the buffer address and frees it through the
+	/// native delete; a zero address means nothing was allocated and is skipped. The cast to uint
+	/// assumes 32-bit pointers.
+	/// </summary>
+	public static unsafe void bc(ChartDirector.Internal.toCharPtr* a) {uint b = (uint)(*((int*)a + 0x0)); if (0U != b) {delete((void*)b);}}
+	/// <summary>
+	/// Same release as bc, but here the buffer address sits in the second int of the block, after a
+	/// leading field.
+	/// </summary>
+	public static unsafe void bi(ChartDirector.Internal.toIntArray* a) {uint b = (uint)(*((int*)a + 0x1)); if (0U != b) {delete((void*)b);}}
+	public static unsafe void bj(ChartDirector.Internal.toDblArray* a) {uint b = (uint)(*((int*)a + 0x1)); if (0U != b) {delete((void*)b);}}
+	public static unsafe void bk(ChartDirector.Internal.l* a) {uint b = (uint)(*((int*)a + 0x1)); if (0U != b) {delete((void*)b);}}
+	public static unsafe void bl(ChartDirector.Internal.o* a) {uint b = (uint)(*((int*)a + 0x1)); if (0U != b) {delete((void*)b);}}
+	public static unsafe void bm(ChartDirector.Internal.q* a) {uint b = (uint)(*((int*)a + 0x1)); if (0U != b) {delete((void*)b);}}
+}
