@@ -7,61 +7,69 @@ using System.Runtime.InteropServices;
 /// unchanged, with no HRESULT mapped to an exception, so callers must check results themselves.
 /// </summary>
 internal class Module{
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe void* @new(uint p0);
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe void delete(void* p0);
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe uint strlen(sbyte* p0);
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static int getVersion();
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe sbyte* getDescription();
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe sbyte* getCopyright();
 	/// <summary>
 	/// The U1 marshalling reads a one-byte native bool; the default four-byte Win32 BOOL would read
 	/// stray bytes.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	[return:MarshalAs(UnmanagedType.U1)]
 	public extern static unsafe bool bn(sbyte* p0, sbyte* p1);
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	[return:MarshalAs(UnmanagedType.U1)]
 	public extern static unsafe bool setLicenseCode(sbyte* p0, sbyte* p1);
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static double chartTime(int p0, int p1, int p2, int p3, int p4, int p5);
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static double chartTime2(int p0);
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	[return:MarshalAs(UnmanagedType.U1)]
 	public extern static unsafe bool testFont(sbyte* p0, int p1, double p2, double p3, double p4, sbyte* p5);
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe void bo(sbyte* p0);
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe void bp(sbyte* p0);
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	[return:MarshalAs(UnmanagedType.U1)]
 	public extern static unsafe bool bq(sbyte* p0, sbyte* p1);
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe ChartDirector.Impl.DrawArea* br();
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe ChartDirector.Impl.MultiChart* bs(int p0, int p1, int p2, int p3, int p4);
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe ChartDirector.Impl.PieChart* bt(int p0, int p1, int p2, int p3, int p4);
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe ChartDirector.Impl.XYChart* bu(int p0, int p1, int p2, int p3, int p4);
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe ChartDirector.Impl.PolarChart* bv(int p0, int p1, int p2, int p3, int p4);
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe ChartDirector.Impl.RanTable* bw(int p0, int p1, int p2);
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe ChartDirector.Impl.ArrayMath* bx(double* p0, int p1);
+	/// <summary>
+	/// Draws the chart in the image format p1; the image stays the engine's, and its length comes
+	/// back through p2.
+	/// </summary>
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static unsafe byte* by(ChartDirector.Impl.BaseChart* p0, int p1, int* p2);
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	public extern static unsafe ChartDirector.Impl.DrawArea* be(ChartDirector.Impl.BaseChart* p0);
 	/// <summary>
 	/// Returns a native int count; its meaning depends on the native side and is passed back
 	/// unchanged.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe int bz(void* p0, uint p1, void* p2);
 	/// <summary>
 	/// Reads the first int of the toCharPtr block as the buffer address and frees it through the
@@ -78,4 +86,8 @@ internal class Module{
 	public static unsafe void bk(ChartDirector.Internal.l* a) {uint b = (uint)(*((int*)a + 0x1)); if (0U != b) {delete((void*)b);}}
 	public static unsafe void bl(ChartDirector.Internal.o* a) {uint b = (uint)(*((int*)a + 0x1)); if (0U != b) {delete((void*)b);}}
 	public static unsafe void bm(ChartDirector.Internal.q* a) {uint b = (uint)(*((int*)a + 0x1)); if (0U != b) {delete((void*)b);}}
+	/// <summary>
+	/// Turns the engine's NUL-terminated char pointer into a string; the engine keeps the chars.
+	/// </summary>
+	public static unsafe string bd(sbyte* a) {return new string(a);}
 }

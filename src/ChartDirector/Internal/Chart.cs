@@ -19,8 +19,7 @@ public class Chart
 	// Get the description of ChartDirector
     public static unsafe string getDescription()
     {
-		// The native call returns a char pointer that bd turns into a managed string; Module.bd is
-		// not among the entry points listed in Module.
+		// The native call returns a char pointer that bd turns into a managed string.
 		return Module.bd(Module.getDescription());
     }
 
@@ -311,6 +310,7 @@ public class AreaLayer : Layer
 	/// class sets it, so it stays null.
 	/// </summary>
 	private unsafe ChartDirector.Impl.AreaLayer *impl;
+	internal unsafe AreaLayer(ChartDirector.Impl.Layer *ptr) : base(ptr) {}
 }
 
 
@@ -329,6 +329,7 @@ public class ArrayMath
 public class BarLayer : Layer
 {
 	private unsafe ChartDirector.Impl.BarLayer *impl;
+	internal unsafe BarLayer(ChartDirector.Impl.Layer *ptr) : base(ptr) {}
 }
 
 
@@ -338,6 +339,7 @@ public class BarLayer : Layer
 public class HLOCLayer : Layer
 {
 	private unsafe ChartDirector.Impl.HLOCLayer *impl;
+	internal unsafe HLOCLayer(ChartDirector.Impl.Layer *ptr) : base(ptr) {}
 }
 
 
@@ -347,6 +349,7 @@ public class HLOCLayer : Layer
 public class InterLineLayer : Layer
 {
 	private unsafe ChartDirector.Impl.InterLineLayer *impl;
+	internal unsafe InterLineLayer(ChartDirector.Impl.Layer *ptr) : base(ptr) {}
 }
 
 
@@ -356,6 +359,7 @@ public class InterLineLayer : Layer
 public class LegendBox : TextBox
 {
 	private unsafe ChartDirector.Impl.LegendBox *impl;
+	internal unsafe LegendBox(ChartDirector.Impl.Box *ptr) : base(ptr) {}
 }
 
 
@@ -365,6 +369,7 @@ public class LegendBox : TextBox
 public class LineLayer : Layer
 {
 	private unsafe ChartDirector.Impl.LineLayer *impl;
+	internal unsafe LineLayer(ChartDirector.Impl.Layer *ptr) : base(ptr) {}
 }
 
 
@@ -374,6 +379,7 @@ public class LineLayer : Layer
 public class Mark : TextBox
 {
 	private unsafe ChartDirector.Impl.Mark *impl;
+	internal unsafe Mark(ChartDirector.Impl.Box *ptr) : base(ptr) {}
 }
 
 
@@ -383,6 +389,11 @@ public class Mark : TextBox
 public class MultiChart : BaseChart
 {
 	private unsafe ChartDirector.Impl.MultiChart *impl;
+	public unsafe MultiChart(int width, int height, int p2, int p3, int p4)
+	{
+		impl = Module.bs(width, height, p2, p3, p4);
+		initBase((ChartDirector.Impl.BaseChart *)impl);
+	}
 }
 
 
@@ -392,6 +403,11 @@ public class MultiChart : BaseChart
 public class PieChart : BaseChart
 {
 	private unsafe ChartDirector.Impl.PieChart *impl;
+	public unsafe PieChart(int width, int height, int p2, int p3, int p4)
+	{
+		impl = Module.bt(width, height, p2, p3, p4);
+		initBase((ChartDirector.Impl.BaseChart *)impl);
+	}
 }
 
 
@@ -401,6 +417,11 @@ public class PieChart : BaseChart
 public class PolarChart : BaseChart
 {
 	private unsafe ChartDirector.Impl.PolarChart *impl;
+	public unsafe PolarChart(int width, int height, int p2, int p3, int p4)
+	{
+		impl = Module.bv(width, height, p2, p3, p4);
+		initBase((ChartDirector.Impl.BaseChart *)impl);
+	}
 }
 
 
@@ -410,6 +431,16 @@ public class PolarChart : BaseChart
 public class PolarLineLayer : PolarLayer
 {
 	private unsafe ChartDirector.Impl.PolarLineLayer *impl;
+	internal unsafe PolarLineLayer(ChartDirector.Impl.PolarLayer *ptr) : base(ptr) {}
+}
+
+
+//
+// This class represents a layer that draws areas on a polar chart.
+//
+public class PolarAreaLayer : PolarLayer
+{
+	internal unsafe PolarAreaLayer(ChartDirector.Impl.PolarLayer *ptr) : base(ptr) {}
 }
 
 
@@ -419,6 +450,7 @@ public class PolarLineLayer : PolarLayer
 public class PolarSplineAreaLayer : PolarAreaLayer
 {
 	private unsafe ChartDirector.Impl.PolarSplineAreaLayer *impl;
+	internal unsafe PolarSplineAreaLayer(ChartDirector.Impl.PolarLayer *ptr) : base(ptr) {}
 }
 
 
@@ -428,6 +460,7 @@ public class PolarSplineAreaLayer : PolarAreaLayer
 public class PolarSplineLineLayer : PolarLineLayer
 {
 	private unsafe ChartDirector.Impl.PolarSplineLineLayer *impl;
+	internal unsafe PolarSplineLineLayer(ChartDirector.Impl.PolarLayer *ptr) : base(ptr) {}
 }
 
 
@@ -437,6 +470,7 @@ public class PolarSplineLineLayer : PolarLineLayer
 public class SplineLayer : LineLayer
 {
 	private unsafe ChartDirector.Impl.SplineLayer *impl;
+	internal unsafe SplineLayer(ChartDirector.Impl.Layer *ptr) : base(ptr) {}
 }
 
 
@@ -446,6 +480,7 @@ public class SplineLayer : LineLayer
 public class StepLineLayer : LineLayer
 {
 	private unsafe ChartDirector.Impl.StepLineLayer *impl;
+	internal unsafe StepLineLayer(ChartDirector.Impl.Layer *ptr) : base(ptr) {}
 }
 
 
@@ -455,6 +490,7 @@ public class StepLineLayer : LineLayer
 public class TextBox : Box
 {
 	private unsafe ChartDirector.Impl.TextBox *impl;
+	internal unsafe TextBox(ChartDirector.Impl.Box *ptr) : base(ptr) {}
 }
 
 
@@ -464,6 +500,7 @@ public class TextBox : Box
 public class TrendLayer : Layer
 {
 	private unsafe ChartDirector.Impl.TrendLayer *impl;
+	internal unsafe TrendLayer(ChartDirector.Impl.Layer *ptr) : base(ptr) {}
 }
 
 
@@ -473,6 +510,11 @@ public class TrendLayer : Layer
 public class XYChart : BaseChart
 {
 	private unsafe ChartDirector.Impl.XYChart *impl;
+	public unsafe XYChart(int width, int height, int p2, int p3, int p4)
+	{
+		impl = Module.bu(width, height, p2, p3, p4);
+		initBase((ChartDirector.Impl.BaseChart *)impl);
+	}
 }
 
 
