@@ -30,9 +30,9 @@ internal class Module{
 	[return:MarshalAs(UnmanagedType.U1)]
 	public extern static unsafe bool setLicenseCode(sbyte* p0, sbyte* p1);
 	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	public extern static double chartTime(int p0, int p1, int p2, int p3, int p4, int p5);
+	public extern static double chartTime(int y, int m, int d, int h, int n, int s);
 	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	public extern static double chartTime2(int p0);
+	public extern static double chartTime2(int t);
 	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	[return:MarshalAs(UnmanagedType.U1)]
 	public extern static unsafe bool testFont(sbyte* p0, int p1, double p2, double p3, double p4, sbyte* p5);
@@ -46,25 +46,25 @@ internal class Module{
 	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe ChartDirector.Impl.DrawArea* br();
 	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	public extern static unsafe ChartDirector.Impl.MultiChart* bs(int p0, int p1, int p2, int p3, int p4);
+	public extern static unsafe ChartDirector.Impl.MultiChart* bs(int width, int height, int p2, int p3, int p4);
 	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	public extern static unsafe ChartDirector.Impl.PieChart* bt(int p0, int p1, int p2, int p3, int p4);
+	public extern static unsafe ChartDirector.Impl.PieChart* bt(int width, int height, int p2, int p3, int p4);
 	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	public extern static unsafe ChartDirector.Impl.XYChart* bu(int p0, int p1, int p2, int p3, int p4);
+	public extern static unsafe ChartDirector.Impl.XYChart* bu(int width, int height, int p2, int p3, int p4);
 	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	public extern static unsafe ChartDirector.Impl.PolarChart* bv(int p0, int p1, int p2, int p3, int p4);
+	public extern static unsafe ChartDirector.Impl.PolarChart* bv(int width, int height, int p2, int p3, int p4);
 	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	public extern static unsafe ChartDirector.Impl.RanTable* bw(int p0, int p1, int p2);
+	public extern static unsafe ChartDirector.Impl.RanTable* bw(int seed, int noOfCols, int noOfRows);
 	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe ChartDirector.Impl.ArrayMath* bx(double* p0, int p1);
 	/// <summary>
-	/// Draws the chart in the image format p1; the image stays the engine's, and its length comes
-	/// back through p2.
+	/// Draws the chart in the image format imgFormat; the image stays the engine's, and its length
+	/// comes back through length.
 	/// </summary>
 	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	public extern static unsafe byte* by(ChartDirector.Impl.BaseChart* p0, int p1, int* p2);
+	public extern static unsafe byte* by(ChartDirector.Impl.BaseChart* chart, int imgFormat, int* length);
 	[DllImport("chartengine"), MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	public extern static unsafe ChartDirector.Impl.DrawArea* be(ChartDirector.Impl.BaseChart* p0);
+	public extern static unsafe ChartDirector.Impl.DrawArea* be(ChartDirector.Impl.BaseChart* chart);
 	/// <summary>
 	/// Returns a native int count; its meaning depends on the native side and is passed back
 	/// unchanged.
