@@ -76,7 +76,7 @@ internal class Module{
 	/// native delete; a zero address means nothing was allocated and is skipped. The cast to uint
 	/// assumes 32-bit pointers.
 	/// </summary>
-	public static unsafe void bc(ChartDirector.Internal.toCharPtr* a) {uint b = (uint)(*((int*)a + 0x0)); if (0U != b) {delete((void*)b);}}
+	public static unsafe void bc(ChartDirector.Internal.toCharPtr* a) {uint b = (uint)(*(int*)a); if (0U != b) {delete((void*)b);}}
 	/// <summary>
 	/// Same release as bc, but here the buffer address sits in the second int of the block, after a
 	/// leading field.
